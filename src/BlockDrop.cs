@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public enum COLORS { RED, GREEN, BLUE, YELLOW }
+
+public class BlockDrop : MonoBehaviour
+{
+	public COLORS color;
+}
